@@ -1,0 +1,73 @@
+using System.Windows.Forms;
+
+public sealed partial class SettingsForm : Form
+{
+    //
+    // Constants and fields
+    //
+
+    private int selectedRowIndex;
+    /// <summary>
+    /// Together with selectedRowIndex, this names the grid cell that is currently selected.
+    /// </summary>
+    private int selectedColumnIndex;
+
+    private string address;
+    private string bytes;
+    private string data;
+    private string length;
+    private string function;
+    private string configurate;
+    private string cope;
+    private string reset;
+    private string star;
+    private string totte;
+    private string quaaa;
+
+    /// <summary>
+    /// Set when a value in the grid changes, so the form can tell whether there is unsaved work.
+    /// </summary>
+    private bool modified;
+
+    private string text1;
+    private string text2;
+
+    private System.ComponentModel.IContainer components;
+    private System.Windows.Forms.DataGridViewTextBoxColumn ParameterColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn ValueColumn;
+    private System.Windows.Forms.DataGridViewTextBoxColumn MemoryColum;
+    private System.Windows.Forms.DataGridViewComboBoxColumn PD0Column;
+    private System.Windows.Forms.DataGridViewComboBoxColumn PD1Column;
+    private System.Windows.Forms.DataGridViewComboBoxColumn PD2Column;
+    private System.Windows.Forms.DataGridViewComboBoxColumn PB0Column;
+    private System.Windows.Forms.DataGridViewComboBoxColumn PB1Column;
+    private System.Windows.Forms.DataGridViewComboBoxColumn PB2Column;
+    private System.Windows.Forms.DataGridViewComboBoxColumn ModeColumn;
+    private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
+    private System.Windows.Forms.Button configurate1;
+    private System.Windows.Forms.Button clearButton;
+    private System.Windows.Forms.Button Reset11;
+    private System.Windows.Forms.Button star1;
+    private System.Windows.Forms.Button toparameter;
+    private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
+    private System.Windows.Forms.Label bianliangxiaoshumsgqj;
+    private System.Windows.Forms.Label address1;
+    /// <summary>
+    /// Holds the device address; its NumericUpDown control limits entry to whole numbers within its
+    /// range.
+    /// </summary>
+    private System.Windows.Forms.NumericUpDown address2;
+    private System.Windows.Forms.DataGridView datagridview;
+
+    /// <summary>
+    /// Construction needs no arguments, so the form is built with its texts already filled in.
+    /// </summary>
+    public SettingsForm()
+    {
+        // The texts are loaded before InitializeComponent so the designer code can read these
+        // fields when it builds the controls; reversing the order would leave them null at that
+        // point.
+        LoadTexts(ref data, ref length, ref function, ref configurate, ref cope, ref reset, ref star, ref totte, ref quaaa);
+        InitializeComponent();
+    }
+}
