@@ -22,6 +22,11 @@ internal sealed partial class SerialSettings
         portName = value;
     }
 
+    private void Initialize(string portName)
+    {
+        SetPortName(portName);
+    }
+
     /// <summary>
     /// The serial link uses fixed settings: 4800 baud, 8 data bits, no parity and one stop bit.
     /// </summary>

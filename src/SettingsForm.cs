@@ -70,4 +70,17 @@ public sealed partial class SettingsForm : Form
         LoadTexts(ref data, ref length, ref function, ref configurate, ref cope, ref reset, ref star, ref totte, ref quaaa);
         InitializeComponent();
     }
+
+    private static void LoadTexts(ref string data, ref string length, ref string function, ref string configurate, ref string cope, ref string reset, ref string star, ref string totte, ref string quaaa)
+    {
+        data = "Value";
+        length = "Memory";
+        function = "Parameter";
+        configurate = "Configure";
+        cope = "Clear";
+        reset = "Reset";
+        star = "Start";
+        totte = "To parameter";
+        quaaa = "Decimals";
+    }
 }

@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+
+public sealed partial class SettingsForm
+{
+    private void InitializeComponent()
+    {
+        ParameterColumn = new DataGridViewTextBoxColumn { HeaderText = function };
+        ValueColumn = new DataGridViewTextBoxColumn { HeaderText = data };
+        MemoryColum = new DataGridViewTextBoxColumn { HeaderText = length };
+        PD0Column = new DataGridViewComboBoxColumn { HeaderText = "PD0" };
+        PD1Column = new DataGridViewComboBoxColumn { HeaderText = "PD1" };
+        PD2Column = new DataGridViewComboBoxColumn { HeaderText = "PD2" };
+        PB0Column = new DataGridViewComboBoxColumn { HeaderText = "PB0" };
+        PB1Column = new DataGridViewComboBoxColumn { HeaderText = "PB1" };
+        PB2Column = new DataGridViewComboBoxColumn { HeaderText = "PB2" };
+        ModeColumn = new DataGridViewComboBoxColumn { HeaderText = "Mode" };
+        datagridview = new DataGridView { Dock = DockStyle.Fill };
+        datagridview.Columns.AddRange(ParameterColumn, ValueColumn, MemoryColum, PD0Column, PD1Column, PD2Column, PB0Column, PB1Column, PB2Column, ModeColumn);
+        configurate1 = new Button { Text = configurate, AutoSize = true };
+        clearButton = new Button { Text = cope, AutoSize = true };
+        Reset11 = new Button { Text = reset, AutoSize = true };
+        star1 = new Button { Text = star, AutoSize = true };
+        toparameter = new Button { Text = totte, AutoSize = true };
+        tableLayoutPanel5 = new TableLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, ColumnCount = 5 };
+        tableLayoutPanel5.Controls.AddRange(new Control[] { configurate1, clearButton, Reset11, star1, toparameter });
+        address1 = new Label { Text = "Address", AutoSize = true, Anchor = AnchorStyles.Left };
+        address2 = new NumericUpDown();
+        bianliangxiaoshumsgqj = new Label { Text = quaaa, AutoSize = true, Anchor = AnchorStyles.Left };
+        tableLayoutPanel2 = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 3 };
+        tableLayoutPanel2.Controls.AddRange(new Control[] { address1, address2, bianliangxiaoshumsgqj });
+        Controls.AddRange(new Control[] { datagridview, tableLayoutPanel2, tableLayoutPanel5 });
+        ClientSize = new System.Drawing.Size(1050, 400);
+        Text = "Settings";
+    }
+}
