@@ -17,12 +17,12 @@ public sealed partial class SettingsForm : Form
     private string data;
     private string length;
     private string function;
-    private string configurate;
-    private string cope;
+    private string configure;
+    private string clear;
     private string reset;
-    private string star;
-    private string totte;
-    private string quaaa;
+    private string start;
+    private string toParameter;
+    private string decimals;
 
     /// <summary>
     /// Set when a value in the grid changes, so the form can tell whether there is unsaved work.
@@ -67,20 +67,20 @@ public sealed partial class SettingsForm : Form
         // The texts are loaded before InitializeComponent so the designer code can read these
         // fields when it builds the controls; reversing the order would leave them null at that
         // point.
-        LoadTexts(ref data, ref length, ref function, ref configurate, ref cope, ref reset, ref star, ref totte, ref quaaa);
+        LoadTexts(ref data, ref length, ref function, ref configure, ref clear, ref reset, ref start, ref toParameter, ref decimals);
         InitializeComponent();
     }
 
-    private static void LoadTexts(ref string data, ref string length, ref string function, ref string configurate, ref string cope, ref string reset, ref string star, ref string totte, ref string quaaa)
+    private static void LoadTexts(ref string data, ref string length, ref string function, ref string configure, ref string clear, ref string reset, ref string start, ref string toParameter, ref string decimals)
     {
         data = "Value";
         length = "Memory";
         function = "Parameter";
-        configurate = "Configure";
-        cope = "Clear";
+        configure = "Configure";
+        clear = "Clear";
         reset = "Reset";
-        star = "Start";
-        totte = "To parameter";
-        quaaa = "Decimals";
+        start = "Start";
+        toParameter = "To parameter";
+        decimals = "Decimals";
     }
 }
