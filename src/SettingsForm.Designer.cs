@@ -6,7 +6,7 @@ public sealed partial class SettingsForm
     {
         ParameterColumn = new DataGridViewTextBoxColumn { HeaderText = function };
         ValueColumn = new DataGridViewTextBoxColumn { HeaderText = data };
-        MemoryColum = new DataGridViewTextBoxColumn { HeaderText = length };
+        MemoryColumn = new DataGridViewTextBoxColumn { HeaderText = length };
         PD0Column = new DataGridViewComboBoxColumn { HeaderText = "PD0" };
         PD1Column = new DataGridViewComboBoxColumn { HeaderText = "PD1" };
         PD2Column = new DataGridViewComboBoxColumn { HeaderText = "PD2" };
@@ -15,19 +15,19 @@ public sealed partial class SettingsForm
         PB2Column = new DataGridViewComboBoxColumn { HeaderText = "PB2" };
         ModeColumn = new DataGridViewComboBoxColumn { HeaderText = "Mode" };
         datagridview = new DataGridView { Dock = DockStyle.Fill };
-        datagridview.Columns.AddRange(ParameterColumn, ValueColumn, MemoryColum, PD0Column, PD1Column, PD2Column, PB0Column, PB1Column, PB2Column, ModeColumn);
-        configurate1 = new Button { Text = configure, AutoSize = true };
+        datagridview.Columns.AddRange(ParameterColumn, ValueColumn, MemoryColumn, PD0Column, PD1Column, PD2Column, PB0Column, PB1Column, PB2Column, ModeColumn);
+        configureButton = new Button { Text = configure, AutoSize = true };
         clearButton = new Button { Text = clear, AutoSize = true };
-        Reset11 = new Button { Text = reset, AutoSize = true };
-        star1 = new Button { Text = start, AutoSize = true };
-        toparameter = new Button { Text = toParameter, AutoSize = true };
+        resetButton = new Button { Text = reset, AutoSize = true };
+        startButton = new Button { Text = start, AutoSize = true };
+        toParameterButton = new Button { Text = toParameter, AutoSize = true };
         tableLayoutPanel5 = new TableLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, ColumnCount = 5 };
-        tableLayoutPanel5.Controls.AddRange(new Control[] { configurate1, clearButton, Reset11, star1, toparameter });
-        address1 = new Label { Text = "Address", AutoSize = true, Anchor = AnchorStyles.Left };
-        address2 = new NumericUpDown();
-        bianliangxiaoshumsgqj = new Label { Text = decimals, AutoSize = true, Anchor = AnchorStyles.Left };
+        tableLayoutPanel5.Controls.AddRange(new Control[] { configureButton, clearButton, resetButton, startButton, toParameterButton });
+        addressLabel = new Label { Text = "Address", AutoSize = true, Anchor = AnchorStyles.Left };
+        addressUpDown = new NumericUpDown();
+        decimalsLabel = new Label { Text = decimals, AutoSize = true, Anchor = AnchorStyles.Left };
         tableLayoutPanel2 = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 3 };
-        tableLayoutPanel2.Controls.AddRange(new Control[] { address1, address2, bianliangxiaoshumsgqj });
+        tableLayoutPanel2.Controls.AddRange(new Control[] { addressLabel, addressUpDown, decimalsLabel });
         Controls.AddRange(new Control[] { datagridview, tableLayoutPanel2, tableLayoutPanel5 });
         ClientSize = new System.Drawing.Size(1050, 400);
         Text = "Settings";

@@ -35,7 +35,7 @@ public sealed partial class SettingsForm : Form
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.DataGridViewTextBoxColumn ParameterColumn;
     private System.Windows.Forms.DataGridViewTextBoxColumn ValueColumn;
-    private System.Windows.Forms.DataGridViewTextBoxColumn MemoryColum;
+    private System.Windows.Forms.DataGridViewTextBoxColumn MemoryColumn;
     private System.Windows.Forms.DataGridViewComboBoxColumn PD0Column;
     private System.Windows.Forms.DataGridViewComboBoxColumn PD1Column;
     private System.Windows.Forms.DataGridViewComboBoxColumn PD2Column;
@@ -44,19 +44,19 @@ public sealed partial class SettingsForm : Form
     private System.Windows.Forms.DataGridViewComboBoxColumn PB2Column;
     private System.Windows.Forms.DataGridViewComboBoxColumn ModeColumn;
     private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
-    private System.Windows.Forms.Button configurate1;
+    private System.Windows.Forms.Button configureButton;
     private System.Windows.Forms.Button clearButton;
-    private System.Windows.Forms.Button Reset11;
-    private System.Windows.Forms.Button star1;
-    private System.Windows.Forms.Button toparameter;
+    private System.Windows.Forms.Button resetButton;
+    private System.Windows.Forms.Button startButton;
+    private System.Windows.Forms.Button toParameterButton;
     private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-    private System.Windows.Forms.Label bianliangxiaoshumsgqj;
-    private System.Windows.Forms.Label address1;
+    private System.Windows.Forms.Label decimalsLabel;
+    private System.Windows.Forms.Label addressLabel;
     /// <summary>
     /// Holds the device address; its NumericUpDown control limits entry to whole numbers within its
     /// range.
     /// </summary>
-    private System.Windows.Forms.NumericUpDown address2;
+    private System.Windows.Forms.NumericUpDown addressUpDown;
     private System.Windows.Forms.DataGridView datagridview;
 
     /// <summary>
